@@ -1,0 +1,58 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.ehealth.commons.core.v2
+{
+	[Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "IdType", "propOrder", new object[] { (byte)91, "value" } })]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+	public partial class Id : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		[global::javax.xml.bind.annotation.XmlValueAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
+		protected internal string value;
+
+		public Id()
+		{
+		}
+
+		#region Getter & Setter
+		public virtual string getValue()
+		{
+			return this.value;
+		}
+
+		public virtual void setValue(string value)
+		{
+			this.value = value;
+		}
+		#endregion
+
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		public static implicit operator global::java.io.Serializable(Id d)
+		{
+			global::java.io.Serializable f;
+			f.__n419d09ce27d40ccf8a2fb2a7 = (global::java.io.Serializable.__Interface)d;
+			return f;
+		}
+
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		[global::System.Security.SecurityCritical()]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
+		{
+			global::ikvm.@internal.Serialization.writeObject((object)this, d);
+		}
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[global::IKVM.Attributes.HideFromJavaAttribute()]
+		protected Id(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
+		{
+			global::ikvm.@internal.Serialization.readObject((object)this, d);
+		}
+	}
+}
