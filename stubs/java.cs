@@ -22,7 +22,7 @@ namespace java.io
 {
 	public struct Serializable
 	{
-		public __Interface __n419d09ce27d40ccf8a2fb2a7;
+		public __Interface __ref;
 
 		public interface __Interface { }
 	}

@@ -34,7 +34,7 @@ namespace be.belvilio.ehealth.commons.core.v2
 		public static implicit operator global::java.io.Serializable(Id d)
 		{
 			global::java.io.Serializable f;
-			f.__n419d09ce27d40ccf8a2fb2a7 = (global::java.io.Serializable.__Interface)d;
+			f.__ref = (global::java.io.Serializable.__Interface)d;
 			return f;
 		}
 

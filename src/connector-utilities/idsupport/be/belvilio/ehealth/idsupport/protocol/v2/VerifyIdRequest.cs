@@ -60,7 +60,7 @@ namespace be.belvilio.ehealth.idsupport.protocol.v2
 		public static implicit operator global::java.io.Serializable(VerifyIdRequest d)
 		{
 			global::java.io.Serializable f;
-			f.__n419d09ce27d40ccf8a2fb2a7 = (global::java.io.Serializable.__Interface)d;
+			f.__ref = (global::java.io.Serializable.__Interface)d;
 			return f;
 		}
 
