@@ -34,9 +34,9 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lbe/belvilio/ehealth/commons/core/v2/Id;>;")]
 		public virtual global::java.util.List getIds()
 		{
-			if ((global::java.lang.Object)this.ids == (global::java.lang.Object)null)
+			if (this.ids == null)
 			{
-				this.ids = (global::java.util.List)new global::java.util.ArrayList();
+				this.ids = new global::java.util.ArrayList();
 			}
 
 			return this.ids;
@@ -47,7 +47,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		public static implicit operator global::java.io.Serializable(IdentificationData d)
 		{
 			global::java.io.Serializable f;
-			f.__ref = (global::java.io.Serializable.__Interface)d;
+			f.__ref = d;
 			return f;
 		}
 
@@ -55,7 +55,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::System.Security.SecurityCritical()]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object)this, d);
+			global::ikvm.@internal.Serialization.writeObject(this, d);
 		}
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
 		{
@@ -65,7 +65,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		protected IdentificationData(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.readObject((object)this, d);
+			global::ikvm.@internal.Serialization.readObject(this, d);
 		}
 	}
 }

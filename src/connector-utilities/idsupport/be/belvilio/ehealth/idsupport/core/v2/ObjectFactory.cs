@@ -56,9 +56,9 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		{
 			return new global::javax.xml.bind.JAXBElement(
                 _LegalContext_QNAME,
-                (global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::java.lang.String>.Value,
-                (global::java.lang.Class)null,
-                (object)value
+                global::IKVM.Runtime.ClassLiteral<global::java.lang.String>.Value,
+                null,
+                value
             );
 		}
 

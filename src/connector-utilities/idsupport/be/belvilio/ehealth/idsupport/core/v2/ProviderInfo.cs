@@ -83,9 +83,9 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lbe/belvilio/ehealth/idsupport/core/v2/ProviderInfoDetailType;>;")]
 		public virtual global::java.util.List getInformations()
 		{
-			if ((global::java.lang.Object)this.informations == (global::java.lang.Object)null)
+			if (this.informations == null)
 			{
-				this.informations = (global::java.util.List)new global::java.util.ArrayList();
+				this.informations = new global::java.util.ArrayList();
 			}
 
 			return this.informations;
@@ -96,7 +96,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		public static implicit operator global::java.io.Serializable(ProviderInfo d)
 		{
 			global::java.io.Serializable f;
-			f.__ref = (global::java.io.Serializable.__Interface)d;
+			f.__ref = d;
 			return f;
 		}
 
@@ -104,7 +104,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::System.Security.SecurityCritical()]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object)this, d);
+			global::ikvm.@internal.Serialization.writeObject(this, d);
 		}
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
 		{
@@ -114,7 +114,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		protected ProviderInfo(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.readObject((object)this, d);
+			global::ikvm.@internal.Serialization.readObject(this, d);
 		}
 	}
 }

@@ -77,7 +77,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		public static implicit operator global::java.io.Serializable(ValidationInfoType d)
 		{
 			global::java.io.Serializable f;
-			f.__ref = (global::java.io.Serializable.__Interface)d;
+			f.__ref = d;
 			return f;
 		}
 
@@ -85,7 +85,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::System.Security.SecurityCritical()]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object)this, d);
+			global::ikvm.@internal.Serialization.writeObject(this, d);
 		}
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
 		{
@@ -95,7 +95,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		protected ValidationInfoType(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.readObject((object)this, d);
+			global::ikvm.@internal.Serialization.readObject(this, d);
 		}
 	}
 }

@@ -43,9 +43,9 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lbe/belvilio/ehealth/commons/core/v2/Id;>;")]
 		public virtual global::java.util.List getIds()
 		{
-			if ((global::java.lang.Object)this.ids == (global::java.lang.Object)null)
+			if (this.ids == null)
 			{
-				this.ids = (global::java.util.List)new global::java.util.ArrayList();
+				this.ids = new global::java.util.ArrayList();
 			}
 
 			return this.ids;
@@ -82,9 +82,9 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lbe/belvilio/ehealth/idsupport/core/v2/ValidationInfoType;>;")]
 		public virtual global::java.util.List getInfos()
 		{
-			if ((global::java.lang.Object)this.infos == (global::java.lang.Object)null)
+			if (this.infos == null)
 			{
-				this.infos = (global::java.util.List)new global::java.util.ArrayList();
+				this.infos = new global::java.util.ArrayList();
 			}
 
 			return this.infos;
@@ -95,7 +95,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		public static implicit operator global::java.io.Serializable(ValidationResult d)
 		{
 			global::java.io.Serializable f;
-			f.__ref = (global::java.io.Serializable.__Interface)d;
+			f.__ref = d;
 			return f;
 		}
 
@@ -103,7 +103,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::System.Security.SecurityCritical()]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object)this, d);
+			global::ikvm.@internal.Serialization.writeObject(this, d);
 		}
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
 		{
@@ -113,7 +113,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		protected ValidationResult(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
 		{
-			global::ikvm.@internal.Serialization.readObject((object)this, d);
+			global::ikvm.@internal.Serialization.readObject(this, d);
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace be.belvilio.ehealth.idsupport.protocol.v2
 		public static implicit operator global::java.io.Serializable(VerifyIdResponse d)
 		{
 			global::java.io.Serializable f;
-			f.__ref = (global::java.io.Serializable.__Interface)d;
+			f.__ref = d;
 			return f;
 		}
 
