@@ -18,9 +18,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		public static implicit operator global::java.io.Serializable(RequestType d)
 		{
-			global::java.io.Serializable f;
-			f.__ref = d;
-			return f;
+			return new global::java.io.Serializable { __ref = d };
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute()]

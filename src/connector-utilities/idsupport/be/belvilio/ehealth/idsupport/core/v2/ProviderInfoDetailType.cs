@@ -59,9 +59,7 @@ namespace be.belvilio.ehealth.idsupport.core.v2
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		public static implicit operator global::java.io.Serializable(ProviderInfoDetailType d)
 		{
-			global::java.io.Serializable f;
-			f.__ref = d;
-			return f;
+			return new global::java.io.Serializable { __ref = d };
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
