@@ -23,19 +23,19 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
 		[global::System.Security.SecurityCritical()]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, d);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
-		protected RequestType(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
+		protected RequestType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, d);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

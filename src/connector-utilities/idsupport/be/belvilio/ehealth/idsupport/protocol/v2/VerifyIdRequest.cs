@@ -63,8 +63,8 @@ namespace be.belvilio.ehealth.idsupport.protocol.v2
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute()]
-		protected VerifyIdRequest(global::System.Runtime.Serialization.SerializationInfo d, global::System.Runtime.Serialization.StreamingContext e)
-			: base(d, e)
+		protected VerifyIdRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}
